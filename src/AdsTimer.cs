@@ -125,6 +125,18 @@ public class AdsTimer : MonoBehaviour
 
     }
 
+    private void OnApplicationPause(bool pause)
+    {
+        if (pause)
+        {
+            SaveTimeData();
+        }
+        else
+        {
+            ResumeGame();
+        }
+    }
+
     private void ResumeGame()
     {
         CalculateDifferenceTime();

@@ -73,9 +73,7 @@ public class MainSceneTranslate : MonoBehaviour
             resultConfirmText.text = "OK";
             sellButtonText.text = "Vender";
             fishShopTopText.text = "<size=32>Peces obtenidos</size>\n" + "<size=25>Elige un pez para la piscifactoría. Los que no se guardan se venden para conseguir monedas automáticamente.</size>";
-            // The Spanish harpoon label says "Peces de la piscifactoría", while the other branches
-            // all refer to an owned harpoon.
-            alreadyPossessHarpoonText.text = "Peces de la piscifactoría";
+            alreadyPossessHarpoonText.text = "Un arpón que ya tienes";
         }
         else
         {
