@@ -173,7 +173,7 @@ public static class Scenes
         outbound.isTrigger = true;
 
         GameObject fish = Node("AttackFish", null, 8F, -2F);
-        fish.AddComponent<SpriteRenderer>();
+        fish.AddComponent<SpriteRenderer>().sprite = new Sprite { name = "AttackFish" };
         fish.AddComponent<BoxCollider2D>();
         AttackFishController attackFish = fish.AddComponent<AttackFishController>();
         attackFish.itemNum = 80;
@@ -188,7 +188,7 @@ public static class Scenes
         damagable.hpImage = Node("HpBar", attackFish.hpSet, 0F, 0F).transform;
 
         GameObject octopus = Node("Octopus", null, -6F, 2F);
-        octopus.AddComponent<SpriteRenderer>();
+        octopus.AddComponent<SpriteRenderer>().sprite = new Sprite { name = "Octopus" };
         octopus.AddComponent<BoxCollider2D>();
         OctopusController octopusController = octopus.AddComponent<OctopusController>();
         octopusController.moveSpeed = 0.5F;

@@ -22,19 +22,19 @@ public class SeaTests : SceneTest
         Load("main");
 
         Wait(2.1F);
-        Assert.Equal(new Vector3(0F, -2F, 0F).y, Fish.transform.position.y);
+        Assert.Equal(-2F, Fish.transform.position.y);
         Assert.Equal(0F, Fish.transform.position.x);
-        Assert.True(GameObject.Find("AttackFishTutorialPanel") != null);
+        Assert.NotNull(GameObject.Find("AttackFishTutorialPanel"));
         Assert.True(Data.attackFishTutorialEnd);
 
-        Wait(4.5F);
+        Wait(4.8F);
         Assert.Equal(90, Data.currentFuel);
         Assert.Equal("90", Label("fuelText"));
         Assert.Equal("-10", Label("fuelValueText"));
         Assert.Equal(1, Count("[sound] FishAttack"));
         Assert.True(Find<ParticleSystem>("AttackParticle").isPlaying);
         Assert.Null(Fish);
-        Assert.Equal(new Vector3(0F, 0F, 0F).x, Find<Transform>("Main Camera").position.x);
+        Assert.Equal(0F, Find<Transform>("Main Camera").position.x);
     }
 
     [Fact]
