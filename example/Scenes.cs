@@ -48,6 +48,7 @@ public static class Scenes
         AdmobManager admobManager = Node("AdmobManager", null, 0F, 0F).AddComponent<AdmobManager>();
         MakeButton("AdmobButton", canvas, admobManager.ShowAdmob);
         MakeButton("AdButton", canvas, UnityAdHelper.ShowAd);
+        MakeButton("SellByAdButton", canvas, GameObject.Find("UnityAdHelper").GetComponent<UnityAdHelper>().ShowRewardedMultipleAd);
 
         GameObject translation = Node("Translation", null, 0F, 0F);
         Labels(translation.AddComponent<MainSceneTranslate>(), Node("MainSceneLabels", canvas, 0F, 0F), null);
@@ -128,7 +129,6 @@ public static class Scenes
         ads.confirmWatchAd.SetActive(false);
         ads.adSuccessDialog.SetActive(false);
         ads.adErrorDialog.SetActive(false);
-        MakeButton("SellByAdButton", canvas, ads.ShowRewardedMultipleAd);
 
         // The free-gem button, with its cooldown timer.
         GameObject movieImage = MakeButton("MovieImage", canvas, ads.OpenConfirmWatchDialog).gameObject;
