@@ -8,7 +8,7 @@ public class AdmobManager : MonoBehaviour
 
     private void Start()
     {
-        // One interstitial is created and requested once, when this object starts.
+        // One interstitial is created and requested when this object starts, and again after each show.
         interstitial = new InterstitialAd("ca-app-pub-0000000000000000/0000000000");
         request = new AdRequest.Builder().Build();
         interstitial.LoadAd(request);
@@ -22,6 +22,14 @@ public class AdmobManager : MonoBehaviour
         if (interstitial.IsLoaded())
         {
             interstitial.Show();
+            // A shown interstitial is used up, so a new one is requested for the next call.
+            interstitial = new InterstitialAd("ca-app-pub-0000000000000000/0000000000");
+            interstitial.LoadAd(request);
         }
+    }
+
+    private void OnDestroy()
+    {
+        interstitial.Destroy();
     }
 }

@@ -27,7 +27,7 @@ public class AdsTimer : MonoBehaviour
 
     private void Start()
     {
-        // Only the first AdsTimer to start in a run applies the timer here as well as in OnEnable.
+        // Only the first AdsTimer to start in a run applies the timer here, and only if OnEnable could not.
         if (!byungsin)
         {
             SetMovieTimer();
@@ -41,6 +41,7 @@ public class AdsTimer : MonoBehaviour
     private void OnEnable()
     {
         SetMovieTimer();
+        byungsin = true;
     }
 
     private void OnDisable()

@@ -493,8 +493,8 @@ public class ShopTranslate : MonoBehaviour {
 			shipInventoryExplanationText[0].text = "Le bateau de base en bois. Ne peut pas aller loin.";
 			shipExplanationText[1].text = "Un bateau avec une voile ajouté. Convient pour une voile légère.";
 			shipInventoryExplanationText[1].text = "Un bateau avec une voile ajouté. Convient pour une voile légère.";
-			shipExplanationText[2].text = "Navire fait de papier. Susceptible de couler. Peut-il revenir en toute sécurité?\n<size=18>Le prix de la pharmacie a augmenté de 30% selon l'équipement</size>";
-			shipInventoryExplanationText[2].text = "Navire fait de papier. Susceptible de couler. Peut-il revenir en toute sécurité?\n<size=16>Le prix de la pharmacie a augmenté de 30% selon l'équipement</size>";
+			shipExplanationText[2].text = "Navire fait de papier. Susceptible de couler. Peut-il revenir en toute sécurité?\n<size=18>Le prix du poisson a augmenté de 30% selon l'équipement</size>";
+			shipInventoryExplanationText[2].text = "Navire fait de papier. Susceptible de couler. Peut-il revenir en toute sécurité?\n<size=16>Le prix du poisson a augmenté de 30% selon l'équipement</size>";
 			shipExplanationText[3].text = "Un bateau juste assez pour traverser un ruisseau. Peut-il aller loin?";
 			shipInventoryExplanationText[3].text = "Un bateau juste assez pour traverser un ruisseau. Peut-il aller loin?";
 			shipExplanationText[4].text = "Bâtissons nos pieds rapidement. Le gilet de sauvetage est essentiel.\n<size=18>le taux de largage de la boîte à harpon augmente de 20% si équipé.</size>";

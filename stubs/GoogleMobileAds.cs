@@ -41,5 +41,11 @@ namespace GoogleMobileAds.Api
             Debug.Log("[admob] interstitial " + adUnitId + " shown");
             loaded = false;
         }
+
+        // Releases the ad: it can no longer be shown.
+        public void Destroy()
+        {
+            loaded = false;
+        }
     }
 }

@@ -1,6 +1,6 @@
 // Stand-in only, no Unity API: plays the Unity player's part. It loads a scene (Awake and OnEnable
 // for each active script), runs frames (Start, contacts, input, Update, invokes, coroutines, then
-// deferred destroys), delivers taps and sends OnApplicationPause.
+// deferred destroys, with OnDestroy), delivers taps and sends OnApplicationPause.
 using System;
 using System.Collections.Generic;
 using System.Reflection;
@@ -304,6 +304,10 @@ namespace UnityEngine
                 }
                 behaviour.StopAllCoroutines();
                 behaviour.CancelInvoke();
+                if (behaviour.awoken)
+                {
+                    Call(behaviour, "OnDestroy", null);
+                }
             }
             if (!(component is Transform))
             {

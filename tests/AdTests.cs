@@ -99,14 +99,14 @@ public class AdTests : SceneTest
     }
 
     [Fact]
-    public void InterstitialShowsOnlyWhileLoaded()
+    public void InterstitialIsRequestedAgainAfterEachShow()
     {
         Load("main");
 
         Command("click AdmobButton");
         Command("click AdmobButton");
 
-        Assert.Equal(1, Count("[admob] interstitial ca-app-pub-0000000000000000/0000000000 shown"));
+        Assert.Equal(2, Count("[admob] interstitial ca-app-pub-0000000000000000/0000000000 shown"));
     }
 
     [Fact]

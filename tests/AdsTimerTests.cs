@@ -1,4 +1,5 @@
 using System;
+using System.Reflection;
 using UnityEngine;
 using UnityEngine.UI;
 using Xunit;
@@ -66,5 +67,29 @@ public class AdsTimerTests : SceneTest
         movieImage.SetActive(true);
 
         Assert.Equal(500, Data.movieRestTime);
+    }
+
+    [Fact]
+    public void FirstTimerToStartTakesTheTimeAwayOffOnce()
+    {
+        Load("main");
+        GameObject movieImage = GameObject.Find("MovieImage");
+        AdsTimer old = movieImage.GetComponent<AdsTimer>();
+        movieImage.SetActive(false);
+        UnityEngine.Object.Destroy(old);
+        Command("wait 0.02");
+        // The button of a scene loaded with a cooldown pending, in a fresh run.
+        AdsTimer timer = movieImage.AddComponent<AdsTimer>();
+        timer.timerText = old.timerText;
+        timer.freeGemPanel = old.freeGemPanel;
+        typeof(AdsTimer).GetField("byungsin", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, false);
+        Data.movieRestTime = 120;
+        Away(30);
+
+        movieImage.SetActive(true);
+        Command("wait 0.5");
+
+        Assert.Equal(89, Data.movieRestTime);
+        Assert.Equal("1:29", timer.timerText.text);
     }
 }
