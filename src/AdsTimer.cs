@@ -17,7 +17,7 @@ public class AdsTimer : MonoBehaviour
     /// Static, so it is shared by every AdsTimer and keeps its value across scene loads until the
     /// app restarts.
     /// </summary>
-    private static bool byungsin = false;
+    private static bool timerApplied = false;
 
     private void Awake()
     {
@@ -28,12 +28,12 @@ public class AdsTimer : MonoBehaviour
     private void Start()
     {
         // Only the first AdsTimer to start in a run applies the timer here, and only if OnEnable could not.
-        if (!byungsin)
+        if (!timerApplied)
         {
             SetMovieTimer();
             Debug.Log("DataManager.Instance.movieRestTime:" + DataManager.Instance.movieRestTime);
             Debug.Log("totalSpendSecond:" + totalSpendSecond);
-            byungsin = true;
+            timerApplied = true;
         }
 
     }
@@ -41,7 +41,7 @@ public class AdsTimer : MonoBehaviour
     private void OnEnable()
     {
         SetMovieTimer();
-        byungsin = true;
+        timerApplied = true;
     }
 
     private void OnDisable()
@@ -81,9 +81,7 @@ public class AdsTimer : MonoBehaviour
         {
             currentDate = UnbiasedTime.Instance.Now();
 
-            long temp = System.Convert.ToInt64(PlayerPrefs.GetString("AdsTime"));
-
-            System.DateTime oldDate = System.DateTime.FromBinary(temp);
+            System.DateTime oldDate = System.DateTime.FromBinary(System.Convert.ToInt64(PlayerPrefs.GetString("AdsTime")));
 
             difference = currentDate.Subtract(oldDate);
 
@@ -103,9 +101,9 @@ public class AdsTimer : MonoBehaviour
     private void ReduceTime()
     {
         DataManager.Instance.movieRestTime--;
-        SetHoursAndMinutes(DataManager.Instance.movieRestTime);
+        SetMinutesAndSeconds(DataManager.Instance.movieRestTime);
 
-        timerText.text = string.Empty + minutes + ":" + seconds.ToString("D2");
+        timerText.text = minutes + ":" + seconds.ToString("D2");
 
         if (DataManager.Instance.movieRestTime <= 0)
         {
@@ -118,11 +116,11 @@ public class AdsTimer : MonoBehaviour
         }
     }
 
-    private void SetHoursAndMinutes(float restTime)
+    private void SetMinutesAndSeconds(int restTime)
     {
         // Whole hours are dropped: 125 gives 2 and 5, shown as 2:05.
-        minutes = ((int)restTime % 3600) / 60;
-        seconds = ((int)restTime % 3600) % 60;
+        minutes = (restTime % 3600) / 60;
+        seconds = (restTime % 3600) % 60;
 
     }
 
@@ -143,9 +141,9 @@ public class AdsTimer : MonoBehaviour
         CalculateDifferenceTime();
         DataManager.Instance.movieRestTime -= totalSpendSecond;
 
-        SetHoursAndMinutes(DataManager.Instance.movieRestTime);
+        SetMinutesAndSeconds(DataManager.Instance.movieRestTime);
 
-        timerText.text = string.Empty + minutes + ":" + seconds.ToString("D2");
+        timerText.text = minutes + ":" + seconds.ToString("D2");
 
         if (DataManager.Instance.movieRestTime <= 0)
         {

@@ -82,7 +82,7 @@ public class AdsTimerTests : SceneTest
         AdsTimer timer = movieImage.AddComponent<AdsTimer>();
         timer.timerText = old.timerText;
         timer.freeGemPanel = old.freeGemPanel;
-        typeof(AdsTimer).GetField("byungsin", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, false);
+        typeof(AdsTimer).GetField("timerApplied", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, false);
         Data.movieRestTime = 120;
         Away(30);
 
