@@ -3,12 +3,6 @@ using UnityEngine.UI;
 
 public class FishFarmSlotController : MonoBehaviour
 {
-
-
-    public FishFarmSlotController()
-    {
-    }
-
     public void Clicked(int num)
     {
         // Destroy is deferred to the end of the frame, so the farm call runs before the slot
