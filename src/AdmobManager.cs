@@ -3,13 +3,14 @@ using UnityEngine;
 
 public class AdmobManager : MonoBehaviour
 {
+    private const string adUnitId = "ca-app-pub-0000000000000000/0000000000";
     private InterstitialAd interstitial;
     private AdRequest request;
 
     private void Start()
     {
         // One interstitial is created and requested when this object starts, and again after each show.
-        interstitial = new InterstitialAd("ca-app-pub-0000000000000000/0000000000");
+        interstitial = new InterstitialAd(adUnitId);
         request = new AdRequest.Builder().Build();
         interstitial.LoadAd(request);
     }
@@ -23,7 +24,7 @@ public class AdmobManager : MonoBehaviour
         {
             interstitial.Show();
             // A shown interstitial is used up, so a new one is requested for the next call.
-            interstitial = new InterstitialAd("ca-app-pub-0000000000000000/0000000000");
+            interstitial = new InterstitialAd(adUnitId);
             interstitial.LoadAd(request);
         }
     }
